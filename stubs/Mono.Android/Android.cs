@@ -1,0 +1,117 @@
+// Stand-in for the Android platform types that the library and the app name (Mono.Android):
+// Context and the app's Application, Bundle, Uri, YuvImage and the DOM Document.
+using System;
+using Android.Runtime;
+using Jvm;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object
+	{
+		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Content.Res
+{
+	/// <summary>Only imported by the library; the namespace needs a type to exist.</summary>
+	internal static class Namespace
+	{
+	}
+}
+
+namespace Android.App
+{
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public class Application : Android.Content.Context
+	{
+		static readonly JObject application = new JObject ("android/app/Application");
+
+		protected Application (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		/// <summary>The app's Context.</summary>
+		public static Android.Content.Context Context => GetObject<Android.Content.Context> (Vm.Ref (application), JniHandleOwnership.DoNotTransfer);
+	}
+}
+
+namespace Android.OS
+{
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed class Bundle : Java.Lang.Object
+	{
+		public Bundle ()
+		{
+		}
+
+		Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Net
+{
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public abstract class Uri : Java.Lang.Object
+	{
+		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/YuvImage", DoNotGenerateAcw = true)]
+	public class YuvImage : Java.Lang.Object
+	{
+		protected YuvImage (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Graphics.Drawables
+{
+	/// <summary>Only imported by the library; the namespace needs a type to exist.</summary>
+	internal static class Namespace
+	{
+	}
+}
+
+namespace Android.Views
+{
+	/// <summary>Only imported by the library; the namespace needs a type to exist.</summary>
+	internal static class Namespace
+	{
+	}
+}
+
+namespace Android.Widget
+{
+	/// <summary>Only imported by the library; the namespace needs a type to exist.</summary>
+	internal static class Namespace
+	{
+	}
+}
+
+namespace Org.W3c.Dom
+{
+	[Register ("org/w3c/dom/Document", "", "Org.W3c.Dom.IDocumentInvoker")]
+	public interface IDocument : IJavaObject
+	{
+	}
+
+	[Register ("org/w3c/dom/Document", DoNotGenerateAcw = true)]
+	internal sealed class IDocumentInvoker : Java.Lang.Object, IDocument
+	{
+		public IDocumentInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}
