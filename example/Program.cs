@@ -21,6 +21,9 @@ namespace Example
 			case "":
 				Features (manager);
 				break;
+			case "profile":
+				Profile.Run (manager, args [1..]);
+				break;
 			default:
 				Console.WriteLine ("unknown command: " + args [0]);
 				break;

@@ -115,3 +115,12 @@ namespace Org.W3c.Dom
 		}
 	}
 }
+
+namespace org.w3c.dom
+{
+	/// <summary>The Java side of a DOM document: here, only the text it holds.</summary>
+	public class Document : Jvm.JObject
+	{
+		public string Text;
+	}
+}
