@@ -21,6 +21,9 @@ namespace Example
 			case "":
 				Features (manager);
 				break;
+			case "barcode":
+				Barcode.Run (manager, args [1..]);
+				break;
 			case "profile":
 				Profile.Run (manager, args [1..]);
 				break;

@@ -7,8 +7,12 @@ namespace Symbol.XamarinEMDK.Barcode
 {
 	public partial class ScannerConfig
 	{
+		[Register ("com/symbol/emdk/barcode/ScannerConfig$ScanMode", DoNotGenerateAcw=true)]
 		public sealed partial class ScanMode : Java.Lang.Enum
 		{
+			static IntPtr MULTI_BARCODE_jfieldId, SINGLE_BARCODE_jfieldId, UDI_jfieldId, id_valueOf_Ljava_lang_String_, id_values;
+			internal static new IntPtr java_class_handle;
+
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig']/class[@name='ScanMode']/field[@name='MULTI_BARCODE']"
 			[Register ("MULTI_BARCODE")]
 			public static Symbol.XamarinEMDK.Barcode.ScannerConfig.ScanMode MultiBarcode {

@@ -890,6 +890,154 @@ namespace Symbol.XamarinEMDK.Barcode
             static IntPtr enableHIBCC_jfieldId;
 
             static IntPtr enableICCBBA_jfieldId;
+
+            /// <summary>
+            /// A public field member for setting UDI for ICCBBA.
+            /// </summary>
+            [Android.Runtime.Register("enableICCBBA")]
+            public bool EnableICCBBA
+            {
+                get
+                {
+                    if (enableICCBBA_jfieldId == IntPtr.Zero)
+                        enableICCBBA_jfieldId = JNIEnv.GetFieldID(class_ref, "enableICCBBA", "Z");
+                    return JNIEnv.GetBooleanField(Handle, enableICCBBA_jfieldId);
+                }
+                set
+                {
+                    if (enableICCBBA_jfieldId == IntPtr.Zero)
+                        enableICCBBA_jfieldId = JNIEnv.GetFieldID(class_ref, "enableICCBBA", "Z");
+                    JNIEnv.SetField(Handle, enableICCBBA_jfieldId, value);
+                }
+            }
+
+            internal static new IntPtr class_ref
+            {
+                get
+                {
+                    return JNIEnv.FindClass("com/symbol/emdk/barcode/ScannerConfig$UdiParams", ref java_class_handle);
+                }
+            }
+
+            protected override IntPtr ThresholdClass
+            {
+                get { return class_ref; }
+            }
+
+            protected override global::System.Type ThresholdType
+            {
+                get { return typeof(UdiParameters); }
+            }
+
+            protected UdiParameters(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        }
+
+        [Android.Runtime.Register("com/symbol/emdk/barcode/ScannerConfig$VerifyCheckDigit", DoNotGenerateAcw = true)]
+        public sealed class VerifyCheckDigit : global::Java.Lang.Enum
+        {
+            internal static IntPtr java_class_handle;
+
+            internal static IntPtr class_ref
+            {
+                get
+                {
+                    return JNIEnv.FindClass("com/symbol/emdk/barcode/ScannerConfig$VerifyCheckDigit", ref java_class_handle);
+                }
+            }
+
+            protected override IntPtr ThresholdClass
+            {
+                get { return class_ref; }
+            }
+
+            protected override global::System.Type ThresholdType
+            {
+                get { return typeof(VerifyCheckDigit); }
+            }
+
+            internal VerifyCheckDigit(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+            static IntPtr id_valueOf_Ljava_lang_String_;
+            [Register("valueOf", "(Ljava/lang/String;)Lcom/symbol/emdk/barcode/ScannerConfig$VerifyCheckDigit;", "")]
+            public static unsafe VerifyCheckDigit ValueOf(string this_)
+            {
+                if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+                    id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/symbol/emdk/barcode/ScannerConfig$VerifyCheckDigit;");
+                IntPtr native_this_ = JNIEnv.NewString(this_);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_this_);
+                    return Java.Lang.Object.GetObject<VerifyCheckDigit>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_this_);
+                }
+            }
+
+            static IntPtr id_values;
+            [Register("values", "()[Lcom/symbol/emdk/barcode/ScannerConfig$VerifyCheckDigit;", "")]
+            public static VerifyCheckDigit[] Values()
+            {
+                if (id_values == IntPtr.Zero)
+                    id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Lcom/symbol/emdk/barcode/ScannerConfig$VerifyCheckDigit;");
+                return (VerifyCheckDigit[])JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(VerifyCheckDigit));
+            }
+        }
+
+        [Android.Runtime.Register("com/symbol/emdk/barcode/ScannerConfig$ViewFinderMode", DoNotGenerateAcw = true)]
+        public sealed class ViewFinderMode : global::Java.Lang.Enum
+        {
+            internal static IntPtr java_class_handle;
+
+            internal static IntPtr class_ref
+            {
+                get
+                {
+                    return JNIEnv.FindClass("com/symbol/emdk/barcode/ScannerConfig$ViewFinderMode", ref java_class_handle);
+                }
+            }
+
+            protected override IntPtr ThresholdClass
+            {
+                get { return class_ref; }
+            }
+
+            protected override global::System.Type ThresholdType
+            {
+                get { return typeof(ViewFinderMode); }
+            }
+
+            internal ViewFinderMode(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+            static IntPtr id_valueOf_Ljava_lang_String_;
+            [Register("valueOf", "(Ljava/lang/String;)Lcom/symbol/emdk/barcode/ScannerConfig$ViewFinderMode;", "")]
+            public static unsafe ViewFinderMode ValueOf(string this_)
+            {
+                if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+                    id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/symbol/emdk/barcode/ScannerConfig$ViewFinderMode;");
+                IntPtr native_this_ = JNIEnv.NewString(this_);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_this_);
+                    return Java.Lang.Object.GetObject<ViewFinderMode>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_this_);
+                }
+            }
+
+            static IntPtr id_values;
+            [Register("values", "()[Lcom/symbol/emdk/barcode/ScannerConfig$ViewFinderMode;", "")]
+            public static ViewFinderMode[] Values()
+            {
+                if (id_values == IntPtr.Zero)
+                    id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Lcom/symbol/emdk/barcode/ScannerConfig$ViewFinderMode;");
+                return (ViewFinderMode[])JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(ViewFinderMode));
+            }
         }
 
     }

@@ -719,6 +719,600 @@ namespace Symbol.XamarinEMDK.Barcode
                 }
             }
 
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='dutchPostal']"
+            [Register("dutchPostal")]
+            public ScannerConfig.DecoderParameters.DutchPostalDecoder DutchPostal
+            {
+                get
+                {
+                    if (dutchPostal_jfieldId == IntPtr.Zero)
+                        dutchPostal_jfieldId = JNIEnv.GetFieldID(class_ref, "dutchPostal", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$DutchPostal;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, dutchPostal_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.DutchPostalDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (dutchPostal_jfieldId == IntPtr.Zero)
+                        dutchPostal_jfieldId = JNIEnv.GetFieldID(class_ref, "dutchPostal", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$DutchPostal;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, dutchPostal_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='ean13']"
+            [Register("ean13")]
+            public ScannerConfig.DecoderParameters.Ean13Decoder Ean13
+            {
+                get
+                {
+                    if (ean13_jfieldId == IntPtr.Zero)
+                        ean13_jfieldId = JNIEnv.GetFieldID(class_ref, "ean13", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Ean13;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, ean13_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Ean13Decoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (ean13_jfieldId == IntPtr.Zero)
+                        ean13_jfieldId = JNIEnv.GetFieldID(class_ref, "ean13", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Ean13;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, ean13_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='ean8']"
+            [Register("ean8")]
+            public ScannerConfig.DecoderParameters.Ean8Decoder Ean8
+            {
+                get
+                {
+                    if (ean8_jfieldId == IntPtr.Zero)
+                        ean8_jfieldId = JNIEnv.GetFieldID(class_ref, "ean8", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Ean8;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, ean8_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Ean8Decoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (ean8_jfieldId == IntPtr.Zero)
+                        ean8_jfieldId = JNIEnv.GetFieldID(class_ref, "ean8", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Ean8;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, ean8_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='finnishPostal4S']"
+            [Register("finnishPostal4S")]
+            public ScannerConfig.DecoderParameters.FinnishPostal4SDecoder FinnishPostal4S
+            {
+                get
+                {
+                    if (finnishPostal4S_jfieldId == IntPtr.Zero)
+                        finnishPostal4S_jfieldId = JNIEnv.GetFieldID(class_ref, "finnishPostal4S", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$FinnishPostal4S;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, finnishPostal4S_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.FinnishPostal4SDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (finnishPostal4S_jfieldId == IntPtr.Zero)
+                        finnishPostal4S_jfieldId = JNIEnv.GetFieldID(class_ref, "finnishPostal4S", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$FinnishPostal4S;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, finnishPostal4S_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='gridMatrix']"
+            [Register("gridMatrix")]
+            public ScannerConfig.DecoderParameters.GridMatrixDecoder GridMatrix
+            {
+                get
+                {
+                    if (gridMatrix_jfieldId == IntPtr.Zero)
+                        gridMatrix_jfieldId = JNIEnv.GetFieldID(class_ref, "gridMatrix", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$GridMatrix;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, gridMatrix_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.GridMatrixDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (gridMatrix_jfieldId == IntPtr.Zero)
+                        gridMatrix_jfieldId = JNIEnv.GetFieldID(class_ref, "gridMatrix", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$GridMatrix;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, gridMatrix_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='gs1Databar']"
+            [Register("gs1Databar")]
+            public ScannerConfig.DecoderParameters.Gs1DatabarDecoder Gs1Databar
+            {
+                get
+                {
+                    if (gs1Databar_jfieldId == IntPtr.Zero)
+                        gs1Databar_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1Databar", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1Databar;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, gs1Databar_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Gs1DatabarDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (gs1Databar_jfieldId == IntPtr.Zero)
+                        gs1Databar_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1Databar", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1Databar;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, gs1Databar_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='gs1DatabarExp']"
+            [Register("gs1DatabarExp")]
+            public ScannerConfig.DecoderParameters.Gs1DatabarExpDecoder Gs1DatabarExp
+            {
+                get
+                {
+                    if (gs1DatabarExp_jfieldId == IntPtr.Zero)
+                        gs1DatabarExp_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1DatabarExp", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1DatabarExp;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, gs1DatabarExp_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Gs1DatabarExpDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (gs1DatabarExp_jfieldId == IntPtr.Zero)
+                        gs1DatabarExp_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1DatabarExp", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1DatabarExp;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, gs1DatabarExp_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='gs1DatabarLim']"
+            [Register("gs1DatabarLim")]
+            public ScannerConfig.DecoderParameters.Gs1DatabarLimDecoder Gs1DatabarLim
+            {
+                get
+                {
+                    if (gs1DatabarLim_jfieldId == IntPtr.Zero)
+                        gs1DatabarLim_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1DatabarLim", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1DatabarLim;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, gs1DatabarLim_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Gs1DatabarLimDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (gs1DatabarLim_jfieldId == IntPtr.Zero)
+                        gs1DatabarLim_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1DatabarLim", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1DatabarLim;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, gs1DatabarLim_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='gs1Datamatrix']"
+            [Register("gs1Datamatrix")]
+            public ScannerConfig.DecoderParameters.Gs1DatamatrixDecoder Gs1Datamatrix
+            {
+                get
+                {
+                    if (gs1Datamatrix_jfieldId == IntPtr.Zero)
+                        gs1Datamatrix_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1Datamatrix", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1Datamatrix;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, gs1Datamatrix_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Gs1DatamatrixDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (gs1Datamatrix_jfieldId == IntPtr.Zero)
+                        gs1Datamatrix_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1Datamatrix", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1Datamatrix;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, gs1Datamatrix_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='gs1QrCode']"
+            [Register("gs1QrCode")]
+            public ScannerConfig.DecoderParameters.Gs1QrCodeDecoder Gs1QrCode
+            {
+                get
+                {
+                    if (gs1QrCode_jfieldId == IntPtr.Zero)
+                        gs1QrCode_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1QrCode", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1QrCode;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, gs1QrCode_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Gs1QrCodeDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (gs1QrCode_jfieldId == IntPtr.Zero)
+                        gs1QrCode_jfieldId = JNIEnv.GetFieldID(class_ref, "gs1QrCode", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Gs1QrCode;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, gs1QrCode_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='hanXin']"
+            [Register("hanXin")]
+            public ScannerConfig.DecoderParameters.HanXinDecoder HanXin
+            {
+                get
+                {
+                    if (hanXin_jfieldId == IntPtr.Zero)
+                        hanXin_jfieldId = JNIEnv.GetFieldID(class_ref, "hanXin", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$HanXin;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, hanXin_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.HanXinDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (hanXin_jfieldId == IntPtr.Zero)
+                        hanXin_jfieldId = JNIEnv.GetFieldID(class_ref, "hanXin", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$HanXin;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, hanXin_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='i2of5']"
+            [Register("i2of5")]
+            public ScannerConfig.DecoderParameters.I2of5Decoder I2of5
+            {
+                get
+                {
+                    if (i2of5_jfieldId == IntPtr.Zero)
+                        i2of5_jfieldId = JNIEnv.GetFieldID(class_ref, "i2of5", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$I2of5;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, i2of5_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.I2of5Decoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (i2of5_jfieldId == IntPtr.Zero)
+                        i2of5_jfieldId = JNIEnv.GetFieldID(class_ref, "i2of5", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$I2of5;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, i2of5_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='japanesePostal']"
+            [Register("japanesePostal")]
+            public ScannerConfig.DecoderParameters.JapanesePostalDecoder JapanesePostal
+            {
+                get
+                {
+                    if (japanesePostal_jfieldId == IntPtr.Zero)
+                        japanesePostal_jfieldId = JNIEnv.GetFieldID(class_ref, "japanesePostal", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$JapanesePostal;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, japanesePostal_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.JapanesePostalDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (japanesePostal_jfieldId == IntPtr.Zero)
+                        japanesePostal_jfieldId = JNIEnv.GetFieldID(class_ref, "japanesePostal", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$JapanesePostal;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, japanesePostal_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='korean3of5']"
+            [Register("korean3of5")]
+            public ScannerConfig.DecoderParameters.Korean3of5Decoder Korean3of5
+            {
+                get
+                {
+                    if (korean3of5_jfieldId == IntPtr.Zero)
+                        korean3of5_jfieldId = JNIEnv.GetFieldID(class_ref, "korean3of5", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Korean3of5;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, korean3of5_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Korean3of5Decoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (korean3of5_jfieldId == IntPtr.Zero)
+                        korean3of5_jfieldId = JNIEnv.GetFieldID(class_ref, "korean3of5", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Korean3of5;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, korean3of5_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='mailMark']"
+            [Register("mailMark")]
+            public ScannerConfig.DecoderParameters.MailMarkDecoder MailMark
+            {
+                get
+                {
+                    if (mailMark_jfieldId == IntPtr.Zero)
+                        mailMark_jfieldId = JNIEnv.GetFieldID(class_ref, "mailMark", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MailMark;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, mailMark_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.MailMarkDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (mailMark_jfieldId == IntPtr.Zero)
+                        mailMark_jfieldId = JNIEnv.GetFieldID(class_ref, "mailMark", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MailMark;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, mailMark_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='matrix2of5']"
+            [Register("matrix2of5")]
+            public ScannerConfig.DecoderParameters.Matrix2of5Decoder Matrix2of5
+            {
+                get
+                {
+                    if (matrix2of5_jfieldId == IntPtr.Zero)
+                        matrix2of5_jfieldId = JNIEnv.GetFieldID(class_ref, "matrix2of5", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Matrix2of5;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, matrix2of5_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.Matrix2of5Decoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (matrix2of5_jfieldId == IntPtr.Zero)
+                        matrix2of5_jfieldId = JNIEnv.GetFieldID(class_ref, "matrix2of5", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Matrix2of5;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, matrix2of5_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='maxiCode']"
+            [Register("maxiCode")]
+            public ScannerConfig.DecoderParameters.MaxiCodeDecoder MaxiCode
+            {
+                get
+                {
+                    if (maxiCode_jfieldId == IntPtr.Zero)
+                        maxiCode_jfieldId = JNIEnv.GetFieldID(class_ref, "maxiCode", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MaxiCode;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, maxiCode_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.MaxiCodeDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (maxiCode_jfieldId == IntPtr.Zero)
+                        maxiCode_jfieldId = JNIEnv.GetFieldID(class_ref, "maxiCode", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MaxiCode;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, maxiCode_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='micrE13B']"
+            [Register("micrE13B")]
+            public ScannerConfig.DecoderParameters.MICRE13B MicrE13B
+            {
+                get
+                {
+                    if (micrE13B_jfieldId == IntPtr.Zero)
+                        micrE13B_jfieldId = JNIEnv.GetFieldID(class_ref, "micrE13B", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MICRE13B;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, micrE13B_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.MICRE13B>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (micrE13B_jfieldId == IntPtr.Zero)
+                        micrE13B_jfieldId = JNIEnv.GetFieldID(class_ref, "micrE13B", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MICRE13B;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, micrE13B_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='microPDF']"
+            [Register("microPDF")]
+            public ScannerConfig.DecoderParameters.MicroPdfDecoder MicroPDF
+            {
+                get
+                {
+                    if (microPDF_jfieldId == IntPtr.Zero)
+                        microPDF_jfieldId = JNIEnv.GetFieldID(class_ref, "microPDF", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MicroPdf;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, microPDF_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.MicroPdfDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (microPDF_jfieldId == IntPtr.Zero)
+                        microPDF_jfieldId = JNIEnv.GetFieldID(class_ref, "microPDF", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MicroPdf;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, microPDF_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='microQR']"
+            [Register("microQR")]
+            public ScannerConfig.DecoderParameters.MicroQrDecoder MicroQR
+            {
+                get
+                {
+                    if (microQR_jfieldId == IntPtr.Zero)
+                        microQR_jfieldId = JNIEnv.GetFieldID(class_ref, "microQR", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MicroQr;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, microQR_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.MicroQrDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (microQR_jfieldId == IntPtr.Zero)
+                        microQR_jfieldId = JNIEnv.GetFieldID(class_ref, "microQR", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$MicroQr;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, microQR_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='msi']"
+            [Register("msi")]
+            public ScannerConfig.DecoderParameters.MsiDecoder Msi
+            {
+                get
+                {
+                    if (msi_jfieldId == IntPtr.Zero)
+                        msi_jfieldId = JNIEnv.GetFieldID(class_ref, "msi", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Msi;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, msi_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.MsiDecoder>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (msi_jfieldId == IntPtr.Zero)
+                        msi_jfieldId = JNIEnv.GetFieldID(class_ref, "msi", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$Msi;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, msi_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.DecoderParams']/field[@name='ocrA']"
+            [Register("ocrA")]
+            public ScannerConfig.DecoderParameters.OcrAParams OcrA
+            {
+                get
+                {
+                    if (ocrA_jfieldId == IntPtr.Zero)
+                        ocrA_jfieldId = JNIEnv.GetFieldID(class_ref, "ocrA", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$OcrA;");
+                    IntPtr __ret = JNIEnv.GetObjectField(Handle, ocrA_jfieldId);
+                    return Java.Lang.Object.GetObject<ScannerConfig.DecoderParameters.OcrAParams>(__ret, JniHandleOwnership.TransferLocalRef);
+                }
+                set
+                {
+                    if (ocrA_jfieldId == IntPtr.Zero)
+                        ocrA_jfieldId = JNIEnv.GetFieldID(class_ref, "ocrA", "Lcom/symbol/emdk/barcode/ScannerConfig$DecoderParams$OcrA;");
+                    IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
+                    try
+                    {
+                        JNIEnv.SetField(Handle, ocrA_jfieldId, native_value);
+                    }
+                    finally
+                    {
+                        JNIEnv.DeleteLocalRef(native_value);
+                    }
+                }
+            }
+
             static IntPtr dutchPostal_jfieldId;
             static IntPtr ean13_jfieldId;
             static IntPtr ean8_jfieldId;

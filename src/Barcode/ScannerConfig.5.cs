@@ -553,9 +553,6 @@ namespace Symbol.XamarinEMDK.Barcode {
 				static IntPtr clsiEditing_jfieldId;
 				static IntPtr length1_jfieldId;
 				static IntPtr length2_jfieldId;
-				static IntPtr notisEditing_jfieldId;
-				static IntPtr redundancy_jfieldId;
-				internal static IntPtr java_class_handle;
 
 				/// <summary>
 				/// Through inheritance, a CodaBarDecoder exposes Enabled as well as these options.

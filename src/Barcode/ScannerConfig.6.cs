@@ -4,13 +4,10 @@ using Android.Runtime;
 
 namespace Symbol.XamarinEMDK.Barcode
 {
-    [global::Android.Runtime.Register ("com/symbol/emdk/barcode/ScannerConfig", DoNotGenerateAcw=true)]
     public partial class ScannerConfig : global::Java.Lang.Object
     {
-        [global::Android.Runtime.Register ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams", DoNotGenerateAcw=true)]
         public partial class DecoderParameters : global::Java.Lang.Object
         {
-            [global::Android.Runtime.Register ("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$CodaBar", DoNotGenerateAcw=true)]
             public partial class CodaBarDecoder : DecoderParameters.BaseDecoder
             {
                 /// <summary>

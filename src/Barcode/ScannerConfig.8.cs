@@ -852,6 +852,22 @@ namespace Symbol.XamarinEMDK.Barcode
 				/// that FindClass fills.
 				/// </summary>
 				internal static IntPtr java_class_handle;
+				internal static new IntPtr class_ref
+				{
+					get { return JNIEnv.FindClass("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Signature", ref java_class_handle); }
+				}
+
+				protected override IntPtr ThresholdClass
+				{
+					get { return class_ref; }
+				}
+
+				protected override global::System.Type ThresholdType
+				{
+					get { return typeof(SignatureDecoder); }
+				}
+
+				protected SignatureDecoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 				/// <summary>
 				/// Bpp
@@ -984,6 +1000,116 @@ namespace Symbol.XamarinEMDK.Barcode
 						JNIEnv.SetField(Handle, width_jfieldId, value);
 					}
 				}
+			}
+
+			/// <summary>
+			/// Tlc39Decoder
+			/// <para/>
+			/// Decoder params unique to the TLC 39 decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Tlc39", DoNotGenerateAcw = true)]
+			public class Tlc39Decoder : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected Tlc39Decoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// TriOptic39Decoder
+			/// <para/>
+			/// Decoder params unique to the Tri-Optic 39 decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$TriOptic39", DoNotGenerateAcw = true)]
+			public class TriOptic39Decoder : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected TriOptic39Decoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// UkPostalDecoder
+			/// <para/>
+			/// Decoder params unique to the UK postal decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$UkPostal", DoNotGenerateAcw = true)]
+			public class UkPostalDecoder : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected UkPostalDecoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// UpcaDecoder
+			/// <para/>
+			/// Decoder params unique to the UPC-A decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Upca", DoNotGenerateAcw = true)]
+			public class UpcaDecoder : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected UpcaDecoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// Upce0Decoder
+			/// <para/>
+			/// Decoder params unique to the UPC-E0 decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Upce0", DoNotGenerateAcw = true)]
+			public class Upce0Decoder : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected Upce0Decoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// Upce1Decoder
+			/// <para/>
+			/// Decoder params unique to the UPC-E1 decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Upce1", DoNotGenerateAcw = true)]
+			public class Upce1Decoder : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected Upce1Decoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// Us4StateDecoder
+			/// <para/>
+			/// Decoder params unique to the US 4-state decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Us4State", DoNotGenerateAcw = true)]
+			public class Us4StateDecoder : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected Us4StateDecoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// Us4StateFicsDecoder
+			/// <para/>
+			/// Decoder params unique to the US 4-state FICS decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$Us4StateFics", DoNotGenerateAcw = true)]
+			public class Us4StateFicsDecoder : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected Us4StateFicsDecoder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// USCurrency
+			/// <para/>
+			/// Decoder params unique to the US currency decoder.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$USCurrency", DoNotGenerateAcw = true)]
+			public class USCurrency : ScannerConfig.DecoderParameters.BaseDecoder
+			{
+				protected USCurrency(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+			}
+
+			/// <summary>
+			/// UpcEanParameters
+			/// <para/>
+			/// Params shared by the UPC and EAN decoders.
+			/// </summary>
+			[Register("com/symbol/emdk/barcode/ScannerConfig$DecoderParams$UpcEanParams", DoNotGenerateAcw = true)]
+			public class UpcEanParameters : Java.Lang.Object
+			{
+				protected UpcEanParameters(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 			}
 		}
 	}

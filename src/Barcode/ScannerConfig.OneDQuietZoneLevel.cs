@@ -6,7 +6,6 @@ namespace Symbol.XamarinEMDK.Barcode
 	public partial class ScannerConfig
 	{
 
-		[global::Android.Runtime.Register ("com/symbol/emdk/barcode/ScannerConfig$OneDQuietZoneLevel", DoNotGenerateAcw=true)]
 		public sealed partial class OneDQuietZoneLevel : global::Java.Lang.Enum {
 
 			/// <summary>

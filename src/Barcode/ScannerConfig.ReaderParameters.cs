@@ -631,6 +631,28 @@ namespace Symbol.XamarinEMDK.Barcode
                         /// </summary>
                         internal static IntPtr java_class_handle;
 
+                        internal static new IntPtr class_ref
+                        {
+                            get
+                            {
+                                return JNIEnv.FindClass("com/symbol/emdk/barcode/ScannerConfig$ReaderParams$ReaderSpecific$ImagerSpecific$PresentationModeParams", ref java_class_handle);
+                            }
+                        }
+
+                        protected override IntPtr ThresholdClass
+                        {
+                            get { return class_ref; }
+                        }
+
+                        protected override global::System.Type ThresholdType
+                        {
+                            get { return typeof(PresentationModeParams); }
+                        }
+
+                        protected PresentationModeParams(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+                        {
+                        }
+
                         /// <summary>
                         /// A slot for a cached constructor method ID; zero until a lookup stores
                         /// one.
@@ -673,6 +695,17 @@ namespace Symbol.XamarinEMDK.Barcode
                     /// incoming JNI reference or makes its own.
                     /// </summary>
                     protected ImagerSpecifics(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+                    {
+                    }
+                }
+
+                /// <summary>
+                /// Reader parameters specific to laser scanners.
+                /// </summary>
+                [Register("com/symbol/emdk/barcode/ScannerConfig$ReaderParams$ReaderSpecific$LaserSpecific", DoNotGenerateAcw = true)]
+                public partial class LaserSpecifics : Java.Lang.Object
+                {
+                    protected LaserSpecifics(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
                     {
                     }
                 }

@@ -5,7 +5,6 @@ using Android.Runtime;
 
 namespace Symbol.XamarinEMDK.Barcode {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig']"
-	[global::Android.Runtime.Register ("com/symbol/emdk/barcode/ScannerConfig", DoNotGenerateAcw=true)]
 	public partial class ScannerConfig : Java.Lang.Object {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.symbol.emdk.barcode']/class[@name='ScannerConfig.OcrCheckDigitValidation']"

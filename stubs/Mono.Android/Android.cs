@@ -51,6 +51,23 @@ namespace Android.OS
 		Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public void PutString (string key, string value) => ((android.os.Bundle) Vm.Deref (Handle)).putString (key, value);
+
+		public string GetString (string key) => ((android.os.Bundle) Vm.Deref (Handle)).getString (key);
+	}
+}
+
+namespace android.os
+{
+	/// <summary>The Java side of a Bundle: values by key.</summary>
+	public class Bundle : JObject
+	{
+		public readonly System.Collections.Generic.Dictionary<string, object> Values = new System.Collections.Generic.Dictionary<string, object> ();
+
+		public void putString (string key, string value) => Values [key] = value;
+
+		public string getString (string key) => Values.TryGetValue (key, out var value) ? value as string : null;
 	}
 }
 

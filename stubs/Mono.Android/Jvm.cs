@@ -315,6 +315,21 @@ namespace Jvm
 
 		public static JEnum [] Values (string className) => ConstantsOf (FindClass (className)).ToArray ();
 
+		/// <summary>Whether a class has the field at a dotted path ("decoderParams.ean13.enabled"), as the
+		/// managed wrapper binds its fields with [Register].</summary>
+		public static bool Declares (JClass c, string path)
+		{
+			var type = c.Managed;
+			foreach (var name in path.Split ('.')) {
+				var field = type?.GetProperties (BindingFlags.Instance | BindingFlags.Public)
+					.FirstOrDefault (p => p.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r && r.Signature == null && r.Name == name);
+				if (field == null)
+					return false;
+				type = field.PropertyType;
+			}
+			return true;
+		}
+
 		// Objects
 
 		/// <summary>Creates a Java object of a class through its constructor.</summary>
@@ -581,7 +596,8 @@ namespace Jvm
 			var parameters = Parameters (signature, out _);
 			var flags = BindingFlags.Public | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance);
 			var candidates = name == "<init>" ? type.GetConstructors ().Cast<MethodBase> () : type.GetMethods (flags).Where (m => m.Name == name);
-			var found = candidates.FirstOrDefault (m => {
+			// Of the methods that fit, the one with the fewest parameters that take any object.
+			var found = candidates.OrderBy (m => m.GetParameters ().Count (p => p.ParameterType == typeof (JObject))).FirstOrDefault (m => {
 				var ps = m.GetParameters ();
 				return ps.Length == parameters.Count && ps.Select ((p, i) => Fits (p.ParameterType, parameters [i])).All (x => x);
 			});
@@ -606,9 +622,12 @@ namespace Jvm
 				return type == typeof (object []);
 			if (descriptor [0] != 'L')
 				return type == Primitive (descriptor [0]);
-			if (type == typeof (JObject) || type == typeof (JEnum))
+			var c = FindClass (descriptor.Substring (1, descriptor.Length - 2));
+			if (type == typeof (JObject))
 				return true;
-			return typeof (JObject).IsAssignableFrom (type) && FindClass (descriptor.Substring (1, descriptor.Length - 2)).IsAssignableTo (FindClass (JavaName (type)));
+			if (type == typeof (JEnum))
+				return c.IsEnum;
+			return typeof (JObject).IsAssignableFrom (type) && c.IsAssignableTo (FindClass (JavaName (type)));
 		}
 	}
 }
