@@ -24,6 +24,9 @@ namespace Example
 			case "barcode":
 				Barcode.Run (manager, args [1..]);
 				break;
+			case "notify":
+				Notify.Run (manager, args [1..]);
+				break;
 			case "profile":
 				Profile.Run (manager, args [1..]);
 				break;
