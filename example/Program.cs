@@ -27,6 +27,9 @@ namespace Example
 			case "notify":
 				Notify.Run (manager, args [1..]);
 				break;
+			case "sam":
+				Sam.Run (manager, args [1..]);
+				break;
 			case "profile":
 				Profile.Run (manager, args [1..]);
 				break;
