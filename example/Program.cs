@@ -30,6 +30,9 @@ namespace Example
 			case "sam":
 				Sam.Run (manager, args [1..]);
 				break;
+			case "pair":
+				Pair.Run (manager, args [1..]);
+				break;
 			case "profile":
 				Profile.Run (manager, args [1..]);
 				break;

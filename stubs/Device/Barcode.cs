@@ -34,7 +34,7 @@ namespace com.symbol.emdk.barcode
 		/// <summary>Stand-in entry: connects or disconnects a scanner, as plugging it in or pairing it would.</summary>
 		public static void Attach (string deviceIdentifier, bool connected)
 		{
-			var info = Scanners.Single (s => s.Identifier == deviceIdentifier);
+			var info = Find (deviceIdentifier);
 			info.Connected = connected;
 			var state = Vm.Enum ("com/symbol/emdk/barcode/BarcodeManager$ConnectionState", connected ? "CONNECTED" : "DISCONNECTED");
 			foreach (var manager in open.ToArray ())
@@ -46,18 +46,35 @@ namespace com.symbol.emdk.barcode
 		/// a scanner ("DEFAULT" for the default one).</summary>
 		public static void Show (string deviceIdentifier, string labelType, string data)
 		{
-			var info = deviceIdentifier == "DEFAULT" ? Scanners.Single (s => s.IsDefault) : Scanners.Single (s => s.Identifier == deviceIdentifier);
+			var info = Find (deviceIdentifier);
 			info.InFront = (Vm.Enum ("com/symbol/emdk/barcode/ScanDataCollection$LabelType", labelType), data);
 			foreach (var manager in open.ToArray ())
 				if (manager.devices.TryGetValue (info, out var scanner))
 					scanner.Shown ();
 		}
 
+		/// <summary>The scanner of that identifier ("DEFAULT" for the default one), or null.</summary>
+		static ScannerInfo Find (string deviceIdentifier)
+		{
+			return Scanners.FirstOrDefault (s => deviceIdentifier == "DEFAULT" ? s.IsDefault : s.Identifier == deviceIdentifier);
+		}
+
+		/// <summary>What a scanner reads of the barcode in front of it, for other features that scan: its
+		/// data, taken away, or null when there is none. False when the device has no such scanner.</summary>
+		internal static bool Take (string deviceIdentifier, out string data)
+		{
+			var info = Find (deviceIdentifier);
+			data = info?.InFront?.Data;
+			if (info != null)
+				info.InFront = null;
+			return info != null;
+		}
+
 		public IList getSupportedDevicesInfo () => new List<object> (Scanners);
 
 		public Scanner getDevice (JEnum deviceIdentifier)
 		{
-			var info = Scanners.FirstOrDefault (s => deviceIdentifier.Name == "DEFAULT" ? s.IsDefault : s.Identifier == deviceIdentifier.Name);
+			var info = Find (deviceIdentifier.Name);
 			return info == null ? null : getDevice (info);
 		}
 

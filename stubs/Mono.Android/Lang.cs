@@ -60,9 +60,15 @@ namespace Java.Lang
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed class Boolean : Object
 	{
+		public Boolean (bool value) : base (Vm.Ref (value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
 		Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public bool BooleanValue () => (bool) Vm.Deref (Handle);
 	}
 
 	/// <summary>The managed peer of a Java exception; a Java exception thrown by a call arrives as one.</summary>
