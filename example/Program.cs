@@ -33,6 +33,9 @@ namespace Example
 			case "pair":
 				Pair.Run (manager, args [1..]);
 				break;
+			case "serial":
+				Serial.Run (manager, args [1..]);
+				break;
 			case "profile":
 				Profile.Run (manager, args [1..]);
 				break;
