@@ -36,6 +36,9 @@ namespace Example
 			case "serial":
 				Serial.Run (manager, args [1..]);
 				break;
+			case "simulscan":
+				SimulScan.Run (manager, args [1..]);
+				break;
 			case "profile":
 				Profile.Run (manager, args [1..]);
 				break;

@@ -74,11 +74,29 @@ namespace android.os
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract class Uri : Java.Lang.Object
+	public class Uri : Java.Lang.Object
 	{
 		protected Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
+
+		public static Uri Parse (string uriString) => GetObject<Uri> (Vm.Ref (new android.net.Uri (uriString)), JniHandleOwnership.TransferLocalRef);
+	}
+}
+
+namespace android.net
+{
+	/// <summary>The Java side of a Uri: its text, and the path of a file Uri.</summary>
+	public class Uri : JObject
+	{
+		readonly string text;
+
+		public Uri (string text)
+		{
+			this.text = text;
+		}
+
+		public string getPath () => System.Uri.TryCreate (text, System.UriKind.Absolute, out var uri) ? uri.LocalPath : text;
 	}
 }
 
