@@ -17,14 +17,13 @@ namespace Jvm
 	public sealed class JClass
 	{
 		public readonly string Name;
-		public JClass Super { get; internal set; }
+		internal JClass Super;
 		internal readonly List<JClass> Interfaces = new List<JClass> ();
 		internal bool IsInterface, IsEnum;
 		/// <summary>The device class (a JObject subclass named by this Java class), or null.</summary>
 		internal Type Impl;
 		/// <summary>The managed type registered under this name, or the app's own type.</summary>
 		internal Type Managed;
-		internal readonly Dictionary<string, object> Statics = new Dictionary<string, object> ();
 		internal List<JEnum> Constants;
 
 		internal JClass (string name)
@@ -32,7 +31,7 @@ namespace Jvm
 			Name = name;
 		}
 
-		public bool IsAssignableTo (JClass other)
+		internal bool IsAssignableTo (JClass other)
 		{
 			return this == other || (Super != null && Super.IsAssignableTo (other)) || Interfaces.Any (i => i.IsAssignableTo (other));
 		}
@@ -52,7 +51,7 @@ namespace Jvm
 			Class = Vm.FindClass (Vm.JavaName (GetType ()));
 		}
 
-		public JObject (JClass javaClass)
+		internal JObject (JClass javaClass)
 		{
 			Class = javaClass;
 		}
@@ -96,7 +95,6 @@ namespace Jvm
 	public class JEnum : JObject
 	{
 		public string Name { get; internal set; }
-		public int Ordinal { get; internal set; }
 
 		protected JEnum ()
 		{
@@ -142,7 +140,7 @@ namespace Jvm
 		// Handles
 
 		/// <summary>The handle of a Java value; the same object always has the same handle.</summary>
-		public static IntPtr Ref (object value)
+		internal static IntPtr Ref (object value)
 		{
 			if (value == null)
 				return IntPtr.Zero;
@@ -156,7 +154,7 @@ namespace Jvm
 			}
 		}
 
-		public static object Deref (IntPtr handle)
+		internal static object Deref (IntPtr handle)
 		{
 			lock (gate)
 				return objects [(int) handle];
@@ -213,11 +211,11 @@ namespace Jvm
 		}
 
 		/// <summary>The Java name of a device class: its C# full name, with '/' and '$' for '.' and '+'.</summary>
-		public static string JavaName (Type deviceClass) => deviceClass.FullName.Replace ('.', '/').Replace ('+', '$');
+		internal static string JavaName (Type deviceClass) => deviceClass.FullName.Replace ('.', '/').Replace ('+', '$');
 
 		// Classes
 
-		public static JClass FindClass (string name)
+		internal static JClass FindClass (string name)
 		{
 			LoadTypeMap ();
 			lock (gate) {
@@ -247,7 +245,7 @@ namespace Jvm
 		}
 
 		/// <summary>The Java class of a managed type: the one it is registered as, or one made for an app's own type.</summary>
-		public static JClass ClassFor (Type managed)
+		internal static JClass ClassFor (Type managed)
 		{
 			if (managed.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r)
 				return FindClass (r.Name);
@@ -269,7 +267,7 @@ namespace Jvm
 		}
 
 		/// <summary>The Java class of a Java value.</summary>
-		public static JClass ClassOf (object value) => value switch {
+		internal static JClass ClassOf (object value) => value switch {
 			JObject o => o.Class,
 			JClass => FindClass ("java/lang/Class"),
 			string => FindClass ("java/lang/String"),
@@ -298,7 +296,6 @@ namespace Jvm
 					foreach (var name in names) {
 						var constant = c.Impl != null ? (JEnum) Activator.CreateInstance (c.Impl, true) : new JEnum (c);
 						constant.Name = name;
-						constant.Ordinal = c.Constants.Count;
 						c.Constants.Add (constant);
 					}
 				}
@@ -313,7 +310,7 @@ namespace Jvm
 				?? throw new JavaException (new java.lang.IllegalArgumentException ("No enum constant " + className.Replace ('/', '.') + "." + name));
 		}
 
-		public static JEnum [] Values (string className) => ConstantsOf (FindClass (className)).ToArray ();
+		internal static JEnum [] Values (string className) => ConstantsOf (FindClass (className)).ToArray ();
 
 		/// <summary>Whether a class has the field at a dotted path ("decoderParams.ean13.enabled"), as the
 		/// managed wrapper binds its fields with [Register].</summary>
@@ -333,7 +330,7 @@ namespace Jvm
 		// Objects
 
 		/// <summary>Creates a Java object of a class through its constructor.</summary>
-		public static object New (JClass c, string signature, object [] args)
+		internal static object New (JClass c, string signature, object [] args)
 		{
 			if (c.Impl == null)
 				return new JObject (c);
@@ -349,7 +346,7 @@ namespace Jvm
 		}
 
 		/// <summary>The managed peer of a Java object: the one already bound to it, or a new wrapper of the most derived registered type.</summary>
-		public static IJavaObject GetObject (IntPtr handle, Type wanted)
+		internal static IJavaObject GetObject (IntPtr handle, Type wanted)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
@@ -380,10 +377,10 @@ namespace Jvm
 		}
 
 		/// <summary>A managed value as a Java value.</summary>
-		public static object ToJava (object managed) => managed is IJavaObject o ? Deref (o.Handle) : managed;
+		internal static object ToJava (object managed) => managed is IJavaObject o ? Deref (o.Handle) : managed;
 
 		/// <summary>A Java value as a managed value of the given type.</summary>
-		public static object ToManaged (object value, Type type)
+		internal static object ToManaged (object value, Type type)
 		{
 			if (value == null)
 				return null;
@@ -394,7 +391,7 @@ namespace Jvm
 			return type.IsPrimitive ? Convert.ChangeType (value, type) : value;
 		}
 
-		public static string ToString (IntPtr handle) => Deref (handle)?.ToString ();
+		internal static string ToString (IntPtr handle) => Deref (handle)?.ToString ();
 
 		// Members: an id names a (name, signature) pair; fields live in each object's store
 
@@ -434,14 +431,12 @@ namespace Jvm
 			((JObject) Deref (obj)) [f.Name] = f.Signature [0] is 'L' or '[' ? value : Convert.ChangeType (value, Primitive (f.Signature [0]));
 		}
 
+		/// <summary>The static fields the bindings read are the constants of enum classes.</summary>
 		internal static object GetStaticField (IntPtr jclass, IntPtr fieldId)
 		{
 			var c = (JClass) Deref (jclass);
 			var f = MemberOf (fieldId);
-			if (c.IsEnum && f.Signature == "L" + c.Name + ";")
-				return Enum (c.Name, f.Name);
-			lock (gate)
-				return c.Statics.TryGetValue (f.Name, out var value) ? value : Default (f.Signature);
+			return c.IsEnum ? Enum (c.Name, f.Name) : throw new MissingFieldException (c.Name, f.Name);
 		}
 
 		/// <summary>A field's first value: zero, false or null; an object of a device-library class
@@ -529,7 +524,7 @@ namespace Jvm
 		}
 
 		/// <summary>Runs a Java method on an object: the device class's method, or the managed peer's through its [Register] connector.</summary>
-		public static object Invoke (object target, string name, string signature, object [] args, bool nonvirtual)
+		internal static object Invoke (object target, string name, string signature, object [] args, bool nonvirtual)
 		{
 			var method = target is JObject ? FindMethod (target.GetType (), name, signature, false) : null;
 			if (method != null)

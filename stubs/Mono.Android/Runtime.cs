@@ -198,10 +198,9 @@ namespace Android.Runtime
 	}
 
 	/// <summary>A Java list handed over as a managed list (a copy of its elements).</summary>
-	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
-	public class JavaList : Java.Lang.Object
+	public class JavaList
 	{
-		protected JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		protected JavaList ()
 		{
 		}
 
@@ -215,7 +214,7 @@ namespace Android.Runtime
 
 	public class JavaList<T> : JavaList
 	{
-		protected JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		protected JavaList ()
 		{
 		}
 
