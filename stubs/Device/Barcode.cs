@@ -86,11 +86,7 @@ namespace com.symbol.emdk.barcode
 			return scanner;
 		}
 
-		public void addConnectionListener (JObject listener)
-		{
-			if (!connectionListeners.Contains (listener))
-				connectionListeners.Add (listener);
-		}
+		public void addConnectionListener (JObject listener) => connectionListeners.Add (listener);
 
 		public void removeConnectionListener (JObject listener) => connectionListeners.Remove (listener);
 
@@ -175,16 +171,10 @@ namespace com.symbol.emdk.barcode
 				parameters [parameter.Key] = parameter.Value;
 		}
 
-		public void addDataListener (JObject listener) => Add (dataListeners, listener);
+		public void addDataListener (JObject listener) => dataListeners.Add (listener);
 		public void removeDataListener (JObject listener) => dataListeners.Remove (listener);
-		public void addStatusListener (JObject listener) => Add (statusListeners, listener);
+		public void addStatusListener (JObject listener) => statusListeners.Add (listener);
 		public void removeStatusListener (JObject listener) => statusListeners.Remove (listener);
-
-		static void Add (List<JObject> listeners, JObject listener)
-		{
-			if (!listeners.Contains (listener))
-				listeners.Add (listener);
-		}
 
 		public bool isEnabled () => enabled;
 		public bool isReadPending () => pending;

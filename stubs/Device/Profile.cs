@@ -18,11 +18,7 @@ namespace com.symbol.emdk
 
 		public bool isPreviousRequestPending () => pending;
 
-		public void addDataListener (JObject listener)
-		{
-			if (!listeners.Contains (listener))
-				listeners.Add (listener);
-		}
+		public void addDataListener (JObject listener) => listeners.Add (listener);
 
 		public void removeDataListener (JObject listener) => listeners.Remove (listener);
 

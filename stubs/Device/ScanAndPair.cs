@@ -38,11 +38,7 @@ namespace com.symbol.emdk.scanandpair
 		public bool isPreviousCommandPending () => pending;
 		public StatusData getStatus () => status;
 
-		public void addStatusListener (JObject listener)
-		{
-			if (!listeners.Contains (listener))
-				listeners.Add (listener);
-		}
+		public void addStatusListener (JObject listener) => listeners.Add (listener);
 
 		public void removeStatusListener (JObject listener) => listeners.Remove (listener);
 

@@ -78,16 +78,10 @@ namespace com.symbol.emdk.simulscan
 		public bool isEnabled () => enabled;
 		public bool isReadPending () => pending;
 
-		public void addDataListener (JObject listener) => Add (dataListeners, listener);
+		public void addDataListener (JObject listener) => dataListeners.Add (listener);
 		public void removeDataListener (JObject listener) => dataListeners.Remove (listener);
-		public void addStatusListener (JObject listener) => Add (statusListeners, listener);
+		public void addStatusListener (JObject listener) => statusListeners.Add (listener);
 		public void removeStatusListener (JObject listener) => statusListeners.Remove (listener);
-
-		static void Add (List<JObject> listeners, JObject listener)
-		{
-			if (!listeners.Contains (listener))
-				listeners.Add (listener);
-		}
 
 		public void enable ()
 		{
