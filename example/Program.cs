@@ -69,7 +69,7 @@ namespace Example
 				Console.WriteLine ("GetInstance " + feature + ": " + manager.GetInstance (feature)?.GetType ().Name);
 			manager.GetInstanceAsync (EMDKManager.FEATURE_TYPE.Simulscan, this);
 			var missing = manager.GetInstance (EMDKManager.FEATURE_TYPE.Personalshopper);
-			Console.WriteLine ("GetInstance PERSONALSHOPPER: " + (missing == null ? "null" : missing.ToString ()) + ", LastError: " + manager.LastError.ErrorCode);
+			Console.WriteLine ("GetInstance PERSONALSHOPPER: " + (missing?.ToString () ?? "null") + ", LastError: " + manager.LastError.ErrorCode);
 			manager.Release (EMDKManager.FEATURE_TYPE.Barcode);
 			manager.Release ();
 		}
