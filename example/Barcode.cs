@@ -24,7 +24,7 @@ namespace Example
 			scanner.Data += (sender, e) => {
 				var collection = e.P0;
 				foreach (var data in collection.GetScanData ())
-					Console.WriteLine ("Data: " + collection.Result + " " + data.LabelType + " \"" + data.Data + "\" raw " + BitConverter.ToString (data.GetRawData ()) + " at " + data.TimeStamp);
+					Console.WriteLine ("Data: " + collection.Result + " " + data.LabelType + " " + collection.LabelIdentifier + " \"" + data.Data + "\" raw " + BitConverter.ToString (data.GetRawData ()) + " at " + data.TimeStamp);
 			};
 			scanner.Enable ();
 			foreach (var arg in args) {

@@ -17,8 +17,8 @@ namespace Example
 			Console.WriteLine ("Reader: " + reader.ReaderInfo.FriendlyName);
 			reader.Status += (sender, e) => Console.WriteLine ("Status: " + e.P0.State + " " + e.P0.ExtendedState + " (" + e.P0.StatusDescription + ")");
 			reader.Data += (sender, e) => {
-				foreach (var element in e.P0.GetElements ())
-					Console.WriteLine ("Region " + element.Name + " " + ((SimulScanRegion) element).RegionType + ": \"" + element.Data + "\"");
+				foreach (SimulScanRegion region in e.P0.GetElements ())
+					Console.WriteLine ("Region " + region.Name + " " + region.RegionType + ": \"" + region.Data + "\" confidence " + region.AbsoluteConfidence);
 			};
 
 			var template = new SimulScanMultiTemplate (simulScan, Android.Net.Uri.Parse (System.IO.Path.GetFullPath (args [0])));

@@ -91,6 +91,9 @@ namespace Tests
 
 			Assert.Equal (2, reads.Count);
 			Assert.All (reads, r => Assert.Same (ScannerResults.Success, r.Result));
+			Assert.Equal ("Success", reads [0].Result.Description);
+			Assert.Equal (new [] { "]E0", "]Q1" }, reads.Select (r => r.LabelIdentifier));
+			Assert.Null (reads [0].TokenizedData);
 			var first = Assert.Single (reads [0].GetScanData ());
 			var second = Assert.Single (reads [1].GetScanData ());
 			Assert.Equal (("5901234123457", ScanDataCollection.LabelType.Ean13), (first.Data, first.LabelType));

@@ -108,6 +108,8 @@ namespace Tests
 			vibrator.Enable ();
 			e = Assert.Throws<NotificationException> (() => vibrator.Notify (Config ((1000, 10))));
 			Assert.Same (NotificationResults.FeatureNotSupported, e.Result);
+			Assert.Equal ("Feature not supported", e.Result.Description);
+			Assert.NotEqual (NotificationResults.DeviceNotEnabled.Value, e.Result.Value);
 		}
 	}
 }

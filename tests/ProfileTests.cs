@@ -60,6 +60,7 @@ namespace Tests
 			var profiles = Profiles ();
 			Assert.Equal (EMDKResults.STATUS_CODE.Failure, profiles.ProcessProfile ("Never", ProfileManager.PROFILE_FLAG.Get, new string [1]).StatusCode);
 			Assert.Equal (EMDKResults.STATUS_CODE.Failure, profiles.ProcessProfile ("Never", ProfileManager.PROFILE_FLAG.CheckCompatibility, (string []) null).StatusCode);
+			Assert.Equal (EMDKResults.STATUS_CODE.Failure, profiles.ProcessProfile (null, ProfileManager.PROFILE_FLAG.Set, new [] { "x" }).StatusCode);
 			profiles.ProcessProfile ("Once", ProfileManager.PROFILE_FLAG.Set, new [] { "x" });
 			Assert.Equal (EMDKResults.STATUS_CODE.Success, profiles.ProcessProfile ("Once", ProfileManager.PROFILE_FLAG.Reset, (string []) null).StatusCode);
 			Assert.Equal (EMDKResults.STATUS_CODE.Failure, profiles.ProcessProfile ("Once", ProfileManager.PROFILE_FLAG.Get, new string [1]).StatusCode);

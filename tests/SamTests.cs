@@ -32,6 +32,7 @@ namespace Tests
 			var list = sams.EnumerateSAMs ();
 			Assert.Equal (new [] { 1, 3 }, list.Select (s => s.SamIndex));
 			Assert.Equal (new [] { SAMType.Calypso, SAMType.Felica }, list.Select (s => s.SamType));
+			Assert.NotEqual (list [0].SamType.Val, list [1].SamType.Val);
 			Assert.All (list, s => Assert.False (s.IsConnected));
 			Slots.Insert (3, null, null);
 			Assert.Equal (1, Assert.Single (sams.EnumerateSAMs ()).SamIndex);
@@ -83,6 +84,8 @@ namespace Tests
 		{
 			var e = Assert.Throws<SAMException> (() => Sam (1).Transceive (new byte [] { 0x00, 0xA4, 0x00, 0x00 }, 0, false));
 			Assert.Same (SAMResults.SamNotConnected, e.Result);
+			Assert.Equal ("Sam not connected", SAMResults.GetErrorDescription (e.Result));
+			Assert.NotEqual (SAMResults.Failure.Val, e.Result.Val);
 		}
 	}
 }

@@ -71,6 +71,8 @@ namespace Tests
 		{
 			var e = Assert.Throws<SerialCommException> (() => FirstPort ().Write (new byte [] { 1 }));
 			Assert.Same (SerialCommResults.NotEnabled, e.Result);
+			Assert.Equal ("Not enabled", e.Result.Description);
+			Assert.NotEqual (SerialCommResults.AlreadyEnabled.Value, e.Result.Value);
 		}
 	}
 }

@@ -66,6 +66,7 @@ namespace Tests
 			var template = Template ();
 			Assert.Equal (Path.GetFileNameWithoutExtension (templateFile), template.TemplateName);
 			var config = reader.Config;
+			Assert.Null (config.MultiTemplate);
 			config.MultiTemplate = template;
 			config.AutoCapture = new Java.Lang.Boolean (true);
 			config.IdentificationTimeout = 3000;
@@ -77,8 +78,10 @@ namespace Tests
 
 			reader.FetchTemplate (Path.GetDirectoryName (templateFile), Path.GetFileName (templateFile));
 			Assert.Same (SimulScanStatusData.SimulScanStatus.FetchTemplateCompleted, statuses.Last ().State);
+			Assert.Equal (template.TemplateName, new SimulScanMultiTemplate (simulScan, template.TemplateName).TemplateName);
 			reader.FetchTemplate (Path.GetDirectoryName (templateFile), "missing.template");
 			Assert.Same (SimulScanStatusData.ExtendedStatus.FetchTemplateNetworkError, statuses.Last ().ExtendedState);
+			Assert.Throws<FileNotFoundException> (() => new SimulScanMultiTemplate (simulScan, "missing"));
 		}
 
 		[Fact]
@@ -90,11 +93,12 @@ namespace Tests
 			reader.Enable ();
 			reader.Read ();
 			Assert.True (reader.IsReadPending ().BooleanValue ());
-			Camera.UnderCamera (new Dictionary<string, string> { ["order"] = "A-1001", ["total"] = "42.00" });
+			Camera.UnderCamera (new Dictionary<string, string> { ["order"] = "A-1001" });
 			var regions = Assert.Single (read).GetElements ().Cast<SimulScanRegion> ().ToList ();
 			Assert.Equal (new [] { "order", "total" }, regions.Select (r => r.Name));
 			Assert.Equal (new [] { RegionType.Barcode, RegionType.Ocr }, regions.Select (r => r.RegionType));
-			Assert.Equal (new [] { "A-1001", "42.00" }, regions.Select (r => r.Data.ToString ()));
+			Assert.Equal (new [] { "A-1001", null }, regions.Select (r => r.Data?.ToString ()));
+			Assert.Equal (new [] { (100, 100), (0, 0) }, regions.Select (r => (r.AbsoluteConfidence, r.RelativeConfidence)));
 			Assert.Same (SimulScanStatusData.ExtendedStatus.FormDecoded, statuses.Last ().ExtendedState);
 			Assert.False (reader.IsReadPending ().BooleanValue ());
 		}
@@ -119,6 +123,7 @@ namespace Tests
 			reader.Read ();
 			Assert.Same (SimulScanStatusData.SimulScanStatus.Error, statuses.Last ().State);
 			Assert.Equal ("Template not set", statuses.Last ().StatusDescription);
+			Assert.Equal ("Template not set", SimulScanResults.TemplateNotSet.Description);
 			Assert.False (reader.IsReadPending ().BooleanValue ());
 		}
 	}

@@ -4,6 +4,9 @@
 // barcode in front of a scanner, as a user aiming it and pulling the trigger; a read that is pending
 // scans it at once. A read started with a soft trigger also scans a barcode already in front, while a
 // hard trigger waits for the next one shown. Scanner configs live in the runtime's field store.
+// A read's label identifier is the AIM symbology identifier of its label type (]E0 for EAN-13, ]Q1
+// for QR Code, ]X0 for a type with no identifier below); the stand-in tokenizes nothing, so a read's
+// tokenized data is null.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -290,9 +293,19 @@ namespace com.symbol.emdk.barcode
 			this.scanData = scanData;
 		}
 
+		/// <summary>AIM symbology identifiers, by label type.</summary>
+		static readonly Dictionary<string, string> aim = new Dictionary<string, string> {
+			["CODE39"] = "]A0", ["CODE128"] = "]C0", ["EAN128"] = "]C1", ["EAN13"] = "]E0", ["UPCA"] = "]E0",
+			["UPCE0"] = "]E0", ["EAN8"] = "]E4", ["CODABAR"] = "]F0", ["CODE93"] = "]G0", ["CODE11"] = "]H0",
+			["I2OF5"] = "]I0", ["PDF417"] = "]L0", ["MSI"] = "]M0", ["QRCODE"] = "]Q1", ["MAXICODE"] = "]U0",
+			["DATAMATRIX"] = "]d1", ["GS1_DATABAR"] = "]e0", ["AZTEC"] = "]z0",
+		};
+
 		public string getFriendlyName () => friendlyName;
 		public JEnum getResult () => Vm.Enum ("com/symbol/emdk/barcode/ScannerResults", "SUCCESS");
 		public IList getScanData () => new List<object> (scanData);
+		public string getLabelIdentifier () => aim.TryGetValue (scanData [0].getLabelType ().Name, out var id) ? id : "]X0";
+		public JObject getTokenizedData () => null;
 
 		public class ScanData : JObject
 		{
@@ -311,5 +324,11 @@ namespace com.symbol.emdk.barcode
 			public string getTimeStamp () => timeStamp;
 			public byte [] getRawData () => Encoding.UTF8.GetBytes (data);
 		}
+	}
+
+	public class ScannerResults : JEnum
+	{
+		public string getDescription () => ResultEnum.Description (this);
+		public int getValue () => ResultEnum.Value (this);
 	}
 }

@@ -1,5 +1,7 @@
 // Stand-in for the device's Java library, package com.symbol.emdk: the manager an app opens, the
 // feature managers it hands out, results and errors. Plain behaviour, computed from the calls made.
+// The result enums of the features describe a constant by its name in words and give its place in
+// its enum as its value (ResultEnum).
 using System.Collections.Generic;
 using Jvm;
 
@@ -32,6 +34,19 @@ namespace com.symbol.emdk
 		}
 
 		public JEnum getResult () => result;
+	}
+
+	/// <summary>What the result enums answer alike: the description is the constant's name in words
+	/// (DEVICE_NOT_PAIRED is "Device not paired"), the value its place in its enum.</summary>
+	static class ResultEnum
+	{
+		internal static string Description (JEnum result)
+		{
+			var words = result.Name.ToLowerInvariant ().Replace ('_', ' ');
+			return char.ToUpperInvariant (words [0]) + words.Substring (1);
+		}
+
+		internal static int Value (JEnum result) => result.Ordinal;
 	}
 
 	public class EMDKManager : JObject

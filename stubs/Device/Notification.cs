@@ -154,4 +154,10 @@ namespace com.symbol.emdk.notification
 
 		public JEnum getResult () => result;
 	}
+
+	public class NotificationResults : JEnum
+	{
+		public string getDescription () => ResultEnum.Description (this);
+		public int getValue () => ResultEnum.Value (this);
+	}
 }

@@ -2,7 +2,8 @@
 // name: SET stores the extra data (the strings joined by newlines, or a document's text), GET gives it
 // back (written into the caller's array or document, and as the result's profile string and
 // document), RESET removes it, CHECK_COMPATIBILITY succeeds for a stored profile. GET, RESET or
-// CHECK_COMPATIBILITY of a profile it does not hold fails. CreateNameValuePair gives "a.b=c".
+// CHECK_COMPATIBILITY of a profile it does not hold fails, and so does any request without a name.
+// CreateNameValuePair gives "a.b=c".
 using System.Collections.Generic;
 using Jvm;
 
@@ -68,7 +69,8 @@ namespace com.symbol.emdk
 			bool known = name != null && profiles.TryGetValue (name, out var stored);
 			switch (flag.Name) {
 			case "SET":
-				profiles [name] = data ?? "";
+				if (name != null)
+					profiles [name] = data ?? "";
 				break;
 			case "GET":
 				if (known)
@@ -78,7 +80,7 @@ namespace com.symbol.emdk
 				profiles.Remove (name ?? "");
 				break;
 			}
-			return Vm.Enum ("com/symbol/emdk/EMDKResults$STATUS_CODE", flag.Name == "SET" || known ? "SUCCESS" : "FAILURE");
+			return Vm.Enum ("com/symbol/emdk/EMDKResults$STATUS_CODE", (flag.Name == "SET" && name != null) || known ? "SUCCESS" : "FAILURE");
 		}
 
 		public class ResultData : JObject

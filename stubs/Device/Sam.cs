@@ -127,4 +127,15 @@ namespace com.symbol.emdk.sam
 
 		public JEnum getResult () => result;
 	}
+
+	public class SAMResults : JEnum
+	{
+		public static string getErrorDescription (SAMResults result) => ResultEnum.Description (result);
+		public int getVal () => ResultEnum.Value (this);
+	}
+
+	public class SAMType : JEnum
+	{
+		public int getVal () => ResultEnum.Value (this);
+	}
 }

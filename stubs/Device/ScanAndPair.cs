@@ -142,6 +142,11 @@ namespace com.symbol.emdk.scanandpair
 	{
 		readonly JEnum state, result;
 
+		/// <summary>An empty status data: no state, no result.</summary>
+		public StatusData ()
+		{
+		}
+
 		public StatusData (string state, JEnum result)
 		{
 			this.state = Vm.Enum ("com/symbol/emdk/scanandpair/StatusData$ScanAndPairStates", state);
@@ -154,11 +159,6 @@ namespace com.symbol.emdk.scanandpair
 
 	public class ScanAndPairResults : JEnum
 	{
-		/// <summary>The result's name as words: DEVICE_NOT_PAIRED is "Device not paired".</summary>
-		public static string getErrorDescription (ScanAndPairResults result)
-		{
-			var words = result.Name.ToLowerInvariant ().Replace ('_', ' ');
-			return char.ToUpperInvariant (words [0]) + words.Substring (1);
-		}
+		public static string getErrorDescription (ScanAndPairResults result) => ResultEnum.Description (result);
 	}
 }

@@ -112,4 +112,10 @@ namespace com.symbol.emdk.serialcomm
 
 		public JEnum getResult () => result;
 	}
+
+	public class SerialCommResults : JEnum
+	{
+		public string getDescription () => ResultEnum.Description (this);
+		public int getValue () => ResultEnum.Value (this);
+	}
 }

@@ -7,7 +7,11 @@
 // region (its name, RegionType and the form's value for it as a String) and reports IDLE with
 // FORM_DECODED. A read without a template reports ERROR, described "Template not set".
 // fetchTemplate(folder, name) fetches the template file name from folder: FETCH_TEMPLATE_COMPLETED,
-// or ERROR with FETCH_TEMPLATE_NETWORK_ERROR when there is no such file.
+// or ERROR with FETCH_TEMPLATE_NETWORK_ERROR when there is no such file; a fetched template is then
+// held by the device, and a SimulScanMultiTemplate made by name (the fetched file's name, with or
+// without its extension) is that template. A region's absolute and relative confidence is 100 when
+// the form had a value for it and 0 when it had none; the camera takes no picture, so a region's
+// image is null.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -46,6 +50,8 @@ namespace com.symbol.emdk.simulscan
 	public class SimulScanReader : JObject
 	{
 		static readonly List<SimulScanReader> readers = new List<SimulScanReader> ();
+		/// <summary>The paths of the templates the device has fetched.</summary>
+		internal static readonly List<string> Fetched = new List<string> ();
 		static Dictionary<string, string> form;
 
 		readonly SimulScanReaderInfo info;
@@ -121,9 +127,10 @@ namespace com.symbol.emdk.simulscan
 
 		public void fetchTemplate (string folder, string name)
 		{
-			if (File.Exists (Path.Combine (folder, name)))
+			if (File.Exists (Path.Combine (folder, name))) {
+				Fetched.Add (Path.Combine (folder, name));
 				Status ("FETCH_TEMPLATE_COMPLETED", "UNDEFINED", "Fetched " + name);
-			else
+			} else
 				Status ("ERROR", "FETCH_TEMPLATE_NETWORK_ERROR", "No template " + name + " in " + folder);
 		}
 
@@ -153,9 +160,19 @@ namespace com.symbol.emdk.simulscan
 		internal readonly List<(string Name, JEnum Type)> Regions = new List<(string, JEnum)> ();
 		readonly string name;
 
-		public SimulScanMultiTemplate (SimulScanManager manager, android.net.Uri uri)
+		public SimulScanMultiTemplate (SimulScanManager manager, android.net.Uri uri) : this (uri.getPath ())
 		{
-			var path = uri.getPath ();
+		}
+
+		/// <summary>The fetched template of that name.</summary>
+		public SimulScanMultiTemplate (SimulScanManager manager, string name)
+			: this (SimulScanReader.Fetched.LastOrDefault (p => Path.GetFileName (p) == name || Path.GetFileNameWithoutExtension (p) == name)
+				?? throw new FileNotFoundException ("No template " + name + " was fetched", name))
+		{
+		}
+
+		SimulScanMultiTemplate (string path)
+		{
 			name = Path.GetFileNameWithoutExtension (path);
 			foreach (var line in File.ReadAllLines (path).Select (l => l.Trim ()).Where (l => l.Length > 0 && !l.StartsWith ("#"))) {
 				var parts = line.Split (' ', System.StringSplitOptions.RemoveEmptyEntries);
@@ -204,12 +221,20 @@ namespace com.symbol.emdk.simulscan
 
 		public override object getData () => data;
 		public JEnum getRegionType () => regionType;
+		public int getAbsoluteConfidence () => data == null ? 0 : 100;
+		public int getRelativeConfidence () => data == null ? 0 : 100;
+		public JObject getImage () => null;
 	}
 
 	public class SimulScanStatusData : JObject
 	{
 		readonly JEnum extendedState;
 		readonly string description;
+
+		/// <summary>An empty status data: its getters give null.</summary>
+		public SimulScanStatusData ()
+		{
+		}
 
 		public SimulScanStatusData (string friendlyName, string state, string extendedState, string description)
 		{
@@ -223,5 +248,11 @@ namespace com.symbol.emdk.simulscan
 		public string getFriendlyName () => Get<string> ("friendlyName");
 		public JEnum getExtendedState () => extendedState;
 		public string getStatusDescription () => description;
+	}
+
+	public class SimulScanResults : JEnum
+	{
+		public string getDescription () => ResultEnum.Description (this);
+		public int getValue () => ResultEnum.Value (this);
 	}
 }

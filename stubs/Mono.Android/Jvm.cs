@@ -96,6 +96,9 @@ namespace Jvm
 	{
 		public string Name { get; internal set; }
 
+		/// <summary>Java's ordinal(): the constant's place in its enum, from 0.</summary>
+		public int Ordinal { get; internal set; }
+
 		protected JEnum ()
 		{
 		}
@@ -296,6 +299,7 @@ namespace Jvm
 					foreach (var name in names) {
 						var constant = c.Impl != null ? (JEnum) Activator.CreateInstance (c.Impl, true) : new JEnum (c);
 						constant.Name = name;
+						constant.Ordinal = c.Constants.Count;
 						c.Constants.Add (constant);
 					}
 				}
@@ -440,7 +444,7 @@ namespace Jvm
 		}
 
 		/// <summary>A field's first value: zero, false or null; an object of a device-library class
-		/// that is not an enum is created on its first read.</summary>
+		/// that is not an enum and has a no-argument constructor is created on its first read.</summary>
 		static object Default (string signature)
 		{
 			if (signature [0] == '[')
@@ -451,7 +455,9 @@ namespace Jvm
 			if (!name.StartsWith ("com/symbol/emdk/"))
 				return null;
 			var c = FindClass (name);
-			return c.IsEnum || c.IsInterface ? null : New (c, "()V", new object [0]);
+			if (c.IsEnum || c.IsInterface || (c.Impl != null && FindMethod (c.Impl, "<init>", "()V", false) == null))
+				return null;
+			return New (c, "()V", new object [0]);
 		}
 
 		static Type Primitive (char code) => code switch {
