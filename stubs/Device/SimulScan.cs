@@ -127,8 +127,9 @@ namespace com.symbol.emdk.simulscan
 
 		public void fetchTemplate (string folder, string name)
 		{
-			if (File.Exists (Path.Combine (folder, name))) {
-				Fetched.Add (Path.Combine (folder, name));
+			var path = Path.Combine (folder, name);
+			if (File.Exists (path)) {
+				Fetched.Add (path);
 				Status ("FETCH_TEMPLATE_COMPLETED", "UNDEFINED", "Fetched " + name);
 			} else
 				Status ("ERROR", "FETCH_TEMPLATE_NETWORK_ERROR", "No template " + name + " in " + folder);
